@@ -1,4 +1,5 @@
 using System;
+using DevExpress.Android.Editors.Pickers;
 using DevExpress.Maui.Core.Android.Internal;
 using DevExpress.Maui.Core.Internal;
 
@@ -18,7 +19,7 @@ namespace DevExpress.Maui.Editors.Internal {
         /// </summary>
         protected void UpdateHeaderView(global::Android.Views.View header, HeaderData dataContext) {
             var headerViewInfo = GetHeaderViewInfo(dataContext);
-            var view = header as global::DevExpress.Android.Editors.Pickers.CalendarHeaderView;
+            var view = header as CalendarHeaderView;
             if (view == null)
                 return;
 
