@@ -6,7 +6,7 @@ using MauiColor = Microsoft.Maui.Graphics.Color;
 namespace DevExpress.Maui.Core.Internal {
 	public record struct FontInfo(FontAttributes Attributes, string Family, double Size) {
 		public float GetSize() => (float)Size;
-		public Typeface ConvertToTypeface(Element element) => new(Family, (TypefaceStyle)(int)Attributes);
+		public Typeface ConvertToTypeface(Element element) => new(Family, (TypefaceStyle)Attributes);
 	}
 	public static class FontBuilder {
 		public static FontInfo CreateFont(FontAttributes attributes, string family, double size) => new(attributes, family, size);
